@@ -14,6 +14,8 @@ public class PubKeyTests {
     ValidTo = 1800000000,
   };
 
+  static PubKeyStorage FullStorage() => new PubKeyStorage { Owner = "alice", Payload = FullPayload(), Revoked = true };
+
   [Fact]
   public void StoreKeyPayloadRoundTrips() {
     var payload = FullPayload();
@@ -29,7 +31,7 @@ public class PubKeyTests {
 
   [Fact]
   public void StoredKeyRecordRoundTrips() {
-    var storage = new PubKeyStorage { Owner = "alice", Payload = FullPayload(), Revoked = true };
+    var storage = FullStorage();
     var parsed = PubKeyStorage.Parser.ParseFrom(storage.ToByteArray());
     Assert.Equal(storage, parsed);
     Assert.Equal(FullPayload(), parsed.Payload);
@@ -37,7 +39,7 @@ public class PubKeyTests {
 
   [Fact]
   public void MethodMessageKeepsOtherFieldsAsUnknown() {
-    byte[] bytes = new PubKeyStorage { Owner = "alice", Payload = FullPayload(), Revoked = true }.ToByteArray();
+    byte[] bytes = FullStorage().ToByteArray();
     Assert.Equal(bytes, PubKeyMethod.Parser.ParseFrom(bytes).ToByteArray());
   }
 
@@ -60,7 +62,7 @@ public class PubKeyTests {
 
   [Fact]
   public void JsonUsesProtoNamesAndParsesBack() {
-    var storage = new PubKeyStorage { Owner = "alice", Payload = FullPayload(), Revoked = true };
+    var storage = FullStorage();
     string json = storage.ToString();
     Assert.Contains("\"entityType\": \"SERVER\"", json);
     Assert.Contains("\"entityHashSignature\": \"3045022100\"", json);
